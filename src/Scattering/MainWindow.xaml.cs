@@ -172,7 +172,7 @@ namespace Scattering {
                 pointsI = new PointCollection();
                 for (kx = XL; kx <= X0; kx += 1F) {
                     pointsR.Add(new Point(kx, Y01 - p2 * Math.Cos(kx0 * (kx - X0))));
-                    pointsI.Add(new Point(kx, Y01 - p2 * Math.Sin(kx0 * (kx - X0))));
+                    pointsI.Add(new Point(kx, Y01 + p2 * Math.Sin(kx0 * (kx - X0))));
                 }
                 this.refwR.Points = pointsR;
                 this.refwI.Points = pointsI;
