@@ -373,7 +373,7 @@ namespace Scattering {
                     pointsR.Add(new Point(kx, Y02 - yy1 - p3 * cs - p4 * sn));
                 }
                 this.prob1.Points = pointsR;
-                float dr = k1 / SCL;
+                float dr = 2 * k1 / SCL;
                 // 4k²/dd is |t|² when E < V. Through the exponential, it is the density right at
                 // the step.
                 p5 = 4 * th * th / dd * A0;
