@@ -98,8 +98,8 @@ namespace Scattering {
             this.energy1.X1 = 0;
             // Energy maps one unit per pixel above the zero line. The line stops at the step when
             // the particle cannot pass classically.
-            this.energy1.Y1 = (double)(yy0 - this.E);
-            this.energy1.Y2 = (double)(yy0 - this.E);
+            this.energy1.Y1 = yy0 - this.E;
+            this.energy1.Y2 = yy0 - this.E;
             if (this.V >= this.E)
                 this.energy1.X2 = X0;
             else
@@ -316,8 +316,8 @@ namespace Scattering {
             this.DispPot(yy0);
 
             this.energy3.X1 = 0;
-            this.energy3.Y1 = (double)(yy0 - this.E);
-            this.energy3.Y2 = (double)(yy0 - this.E);
+            this.energy3.Y1 = yy0 - this.E;
+            this.energy3.Y2 = yy0 - this.E;
             if (this.V >= this.E)
                 this.energy3.X2 = X0;
             else
