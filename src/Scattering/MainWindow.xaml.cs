@@ -35,46 +35,46 @@ namespace Scattering {
             this.axis0.X2 = XR;
             this.axis0.Y2 = Y01+25;
             
-            this.axis1x.X1 = 0;
-            this.axis1x.Y1 = 300;
+            this.axis1x.X1 = XL;
+            this.axis1x.Y1 = Y02;
             this.axis1x.X2 = XR;
-            this.axis1x.Y2 = 300;
-            this.axis1y.X1 = 320;
-            this.axis1y.Y1 = 300-95;
-            this.axis1y.X2 = 320;
-            this.axis1y.Y2 = 300+95;
+            this.axis1x.Y2 = Y02;
+            this.axis1y.X1 = X0;
+            this.axis1y.Y1 = Y02-95;
+            this.axis1y.X2 = X0;
+            this.axis1y.Y2 = Y02+95;
             
-            this.axis2x.X1 = 0;
-            this.axis2x.Y1 = 100;
+            this.axis2x.X1 = XL;
+            this.axis2x.Y1 = Y01;
             this.axis2x.X2 = XR;
-            this.axis2x.Y2 = 100;
-            this.axis2y.X1 = 320;
-            this.axis2y.Y1 = 100-95;
-            this.axis2y.X2 = 320;
-            this.axis2y.Y2 = 100+95;
+            this.axis2x.Y2 = Y01;
+            this.axis2y.X1 = X0;
+            this.axis2y.Y1 = Y01-95;
+            this.axis2y.X2 = X0;
+            this.axis2y.Y2 = Y01+95;
             
-            this.axis3x.X1 = 0;
-            this.axis3x.Y1 = 300;
+            this.axis3x.X1 = XL;
+            this.axis3x.Y1 = Y02;
             this.axis3x.X2 = XR;
-            this.axis3x.Y2 = 300;
-            this.axis3y.X1 = 320;
-            this.axis3y.Y1 = 300-95;
-            this.axis3y.X2 = 320;
-            this.axis3y.Y2 = 300+95;
+            this.axis3x.Y2 = Y02;
+            this.axis3y.X1 = X0;
+            this.axis3y.Y1 = Y02-95;
+            this.axis3y.X2 = X0;
+            this.axis3y.Y2 = Y02+95;
             
             this.axis4.X1 = X0;
             this.axis4.Y1 = Y01+25;
             this.axis4.X2 = XR;
             this.axis4.Y2 = Y01+25;
             
-            this.axis5x.X1 = 0;
-            this.axis5x.Y1 = 300;
+            this.axis5x.X1 = XL;
+            this.axis5x.Y1 = Y02;
             this.axis5x.X2 = XR;
-            this.axis5x.Y2 = 300;
-            this.axis5y.X1 = 320;
-            this.axis5y.Y1 = 300-95;
-            this.axis5y.X2 = 320;
-            this.axis5y.Y2 = 300+95;
+            this.axis5x.Y2 = Y02;
+            this.axis5y.X1 = X0;
+            this.axis5y.Y1 = Y02-95;
+            this.axis5y.X2 = X0;
+            this.axis5y.Y2 = Y02+95;
 
             // The radio buttons give V a sign only; its size is always V0.
             if (this.radioButton1.IsChecked ?? false)
@@ -95,7 +95,7 @@ namespace Scattering {
             
             this.DispPot(yy0);
 
-            this.energy1.X1 = 0;
+            this.energy1.X1 = XL;
             // Energy maps one unit per pixel above the zero line. The line stops at the step when
             // the particle cannot pass classically.
             this.energy1.Y1 = yy0 - this.E;
@@ -131,7 +131,7 @@ namespace Scattering {
         private void DispPot(float yy0)
         {
             PointCollection pp = new PointCollection();
-            pp.Add(new Point(0, yy0));
+            pp.Add(new Point(XL, yy0));
             pp.Add(new Point(X0, yy0));
             // The step height V is drawn directly in pixels. A positive V rises and a negative V
             // falls after X0.
@@ -315,7 +315,7 @@ namespace Scattering {
 
             this.DispPot(yy0);
 
-            this.energy3.X1 = 0;
+            this.energy3.X1 = XL;
             this.energy3.Y1 = yy0 - this.E;
             this.energy3.Y2 = yy0 - this.E;
             if (this.V >= this.E)
@@ -349,7 +349,7 @@ namespace Scattering {
                 p4 = 2 * th / (th + k1);
                 p5 = p4 * p4 * A0;
                 pointsR = new PointCollection();
-                pointsR.Add(new Point(0,Y02-p2));
+                pointsR.Add(new Point(XL,Y02-p2));
                 pointsR.Add(new Point(X0,Y02-p2));
                 pointsR.Add(new Point(X0,Y02-p5));
                 pointsR.Add(new Point(XR,Y02-p5));
@@ -378,7 +378,7 @@ namespace Scattering {
                 // the step.
                 p5 = 4 * th * th / dd * A0;
                 pointsR = new PointCollection();
-                pointsR.Add(new Point(0, Y02-yy1));
+                pointsR.Add(new Point(XL, Y02-yy1));
                 pointsR.Add(new Point(X0, Y02-yy1));
                 float ee;
                 for (kx = X0; kx <= XR; kx += 1F) {
@@ -387,7 +387,7 @@ namespace Scattering {
                 }
                 this.prob2.Points = pointsR;
             }
-            this.prob3.X1 = 0;
+            this.prob3.X1 = XL;
             // This is the density of the incoming wave alone: baseline Y02 minus A0, matching Y01
             // + 25 + 150 = 275.
             this.prob3.Y1 = Y01+25+150;
