@@ -388,11 +388,10 @@ namespace Scattering {
                 this.prob2.Points = pointsR;
             }
             this.prob3.X1 = XL;
-            // This is the density of the incoming wave alone: baseline Y02 minus A0, matching Y01
-            // + 25 + 150 = 275.
-            this.prob3.Y1 = Y01+25+150;
+            // This is the density of the incoming wave alone.
+            this.prob3.Y1 = Y02-A0;
             this.prob3.X2 = X0;
-            this.prob3.Y2 = Y01+25+150;
+            this.prob3.Y2 = Y02-A0;
         }
 
         private void radioButton_Checked(object sender, System.Windows.RoutedEventArgs e) {
