@@ -360,8 +360,7 @@ namespace Scattering {
                 float yy1 = 50;
                 k1 = (float)Math.Sqrt(this.V - this.E);
                 float dd = th * th + k1 * k1;
-                float rr1 = th * th - k1 * k1;
-                p1 = rr1 / dd;
+                p1 = (th * th - k1 * k1) / dd;
                 p2 = -2 * th * k1 / dd;
                 p3 = 2 * p1 * A0;
                 p4 = 2 * p2 * A0;
