@@ -105,17 +105,17 @@ namespace Scattering {
             else
                 this.energy1.X2 = XR;
 
-            float th;
+            float k;
             PointCollection pointsR = new PointCollection();
             PointCollection pointsI = new PointCollection();
             float kx0;
             float kx;
 
             // Units are chosen so that the wave number is the square root of the energy. For
-            // example, E = 30 gives th ≈ 5.477, and dividing by SCL gives kx0 ≈ 0.0548 rad per
+            // example, E = 30 gives k ≈ 5.477, and dividing by SCL gives kx0 ≈ 0.0548 rad per
             // pixel, a wavelength of about 115 px.
-            th = (float)Math.Sqrt(this.E);
-            kx0 = th / SCL;
+            k = (float)Math.Sqrt(this.E);
+            kx0 = k / SCL;
             for (kx = XL; kx <= X0; kx += 1F) {
                 // The phase is measured from the step at X0, so every curve starts its phase at
                 // zero there and the incoming, reflected and transmitted pieces meet at the same
@@ -151,7 +151,7 @@ namespace Scattering {
 
         private void DispRef()
         {
-            float th = (float)Math.Sqrt(this.E);
+            float k = (float)Math.Sqrt(this.E);
             float kx0;
             float k1;
             float p1,p2;
@@ -161,12 +161,12 @@ namespace Scattering {
 
             if (this.E >= this.V) {
                 k1 = (float)Math.Sqrt(this.E - this.V);
-                kx0 = th / SCL;
+                kx0 = k / SCL;
                 
                 // For E >= V both sides oscillate, so the reflection amplitude is real: r = (k -
                 // k1)/(k + k1). With V = 60 and E = 90, k ≈ 9.49 and k1 ≈ 5.48, which gives r ≈
                 // 0.27.
-                p1 = (th - k1) / (th + k1);
+                p1 = (k - k1) / (k + k1);
                 p2 = p1 * A0;
                 pointsR = new PointCollection();
                 pointsI = new PointCollection();
@@ -181,7 +181,7 @@ namespace Scattering {
 
                 // The transmission amplitude is t = 2k/(k + k1), the value that keeps the wave and
                 // its slope continuous at the step. It also satisfies t = 1 + r.
-                p1 = 2 * th / (th + k1);
+                p1 = 2 * k / (k + k1);
                 p2 = p1 * A0;
                 pointsR = new PointCollection();
                 pointsI = new PointCollection();
@@ -195,14 +195,14 @@ namespace Scattering {
                 // Below the step top, k1 is a decay constant rather than a wave number. The right
                 // side therefore uses Exp instead of Cos and Sin.
                 k1 = (float)Math.Sqrt(this.V - this.E);
-                float dd = th * th + k1 * k1;
-                kx0 = th / SCL;
+                float dd = k * k + k1 * k1;
+                kx0 = k / SCL;
 
                 // This expands the complex r = (k - i·k1)/(k + i·k1) into a real part p1 and an
                 // imaginary part p2. Its magnitude is always 1. For E = 30 and V = 60, dd = 60, so
                 // p1 = 0 and p2 = -1, which gives r = -i.
-                p1 = (th * th - k1 * k1) / dd;
-                p2 = -2 * th * k1 / dd;
+                p1 = (k * k - k1 * k1) / dd;
+                p2 = -2 * k * k1 / dd;
                 float p3, p4;
                 float cs, sn;
                 p3 = p1 * A0;
@@ -224,8 +224,8 @@ namespace Scattering {
 
                 // This expands the complex t = 2k/(k + i·k1) as 2k(k - i·k1)/dd. It still equals 1
                 // + r, so the curves meet at X0.
-                p1 = 2 * th * th / dd;
-                p2 = -2 * th * k1 / dd;
+                p1 = 2 * k * k / dd;
+                p2 = -2 * k * k1 / dd;
                 p3 = p1 * A0;
                 p4 = p2 * A0;
                 pointsR = new PointCollection();
@@ -245,8 +245,8 @@ namespace Scattering {
 
         private void DispWf()
         {
-            float th = (float)Math.Sqrt(this.E);
-            float kx0 = th / SCL;
+            float k = (float)Math.Sqrt(this.E);
+            float kx0 = k / SCL;
             float k1;
             float p1,p2,p3,p4;
             PointCollection pointsR;
@@ -255,7 +255,7 @@ namespace Scattering {
 
             if (this.E >= this.V) {
                 k1 = (float)Math.Sqrt(this.E - this.V);
-                p1 = (th - k1) / (th + k1);
+                p1 = (k - k1) / (k + k1);
                 // Left of the step, the total wave is e^{ikx} + r·e^{-ikx}. For real r, its real
                 // part has amplitude (1 + r) on cos and its imaginary part has amplitude (1 - r)
                 // on sin.
@@ -268,7 +268,7 @@ namespace Scattering {
                     pointsI.Add(new Point(kx, Y02 - p3 * Math.Sin(kx0 * (kx - X0))));
                 }
                 kx0 = k1 / SCL;
-                p1 = 2 * th / (th + k1);
+                p1 = 2 * k / (k + k1);
                 p4 = p1 * A0;
                 for (kx = X0; kx <= XR; kx += 1F) {
                     pointsR.Add(new Point(kx, Y02 - p4 * Math.Cos(kx0 * (kx - X0))));
@@ -278,9 +278,9 @@ namespace Scattering {
                 this.wfI.Points = pointsI;
             } else {
                 k1 = (float)Math.Sqrt(this.V - this.E);
-                float dd = th * th + k1 * k1;
-                p1 = (th * th - k1 * k1) / dd;
-                p2 = -2 * th * k1 / dd;
+                float dd = k * k + k1 * k1;
+                p1 = (k * k - k1 * k1) / dd;
+                p2 = -2 * k * k1 / dd;
                 // These are the same sums with complex r. The p5 term carries the imaginary part
                 // of r into both curves.
                 p3 = (1 + p1) * A0;
@@ -295,8 +295,8 @@ namespace Scattering {
                     pointsI.Add(new Point(kx, Y02 - p4 * sn - p5 * cs));
                 }
                 kx0 = k1 / SCL;
-                p1 = 2 * th * th / dd;
-                p2 = -2 * th * k1 / dd;
+                p1 = 2 * k * k / dd;
+                p2 = -2 * k * k1 / dd;
                 float p6 = p1 * A0;
                 float p7 = p2 * A0;
                 for (kx = X0; kx <= XR; kx += 1F) {
@@ -323,10 +323,10 @@ namespace Scattering {
             else
                 this.energy3.X2 = XR;
 
-            float th = (float)Math.Sqrt(this.E);
+            float k = (float)Math.Sqrt(this.E);
             // The density contains a cross term in e^{-2ikx}, so it oscillates at twice the wave
             // number of the waves themselves.
-            float kx0 = 2 * th / SCL;
+            float kx0 = 2 * k / SCL;
             float k1;
             float p1, p2, p3, p4, p5;
             PointCollection pointsR;
@@ -334,7 +334,7 @@ namespace Scattering {
 
             if (this.E >= this.V) {
                 k1 = (float)Math.Sqrt(this.E - this.V);
-                p1 = (th - k1) / (th + k1);
+                p1 = (k - k1) / (k + k1);
                 // Left of the step, |e^{ikx} + r·e^{-ikx}|² = 1 + r² + 2r·cos(2kx). Here the
                 // density is scaled by A0 and not A0².
                 p2 = (1+p1*p1)*A0;
@@ -346,7 +346,7 @@ namespace Scattering {
                 this.prob1.Points = pointsR;
                 // To the right, the density is the constant |t|². A flat segment at that height is
                 // joined to the left baseline at X0.
-                p4 = 2 * th / (th + k1);
+                p4 = 2 * k / (k + k1);
                 p5 = p4 * p4 * A0;
                 pointsR = new PointCollection();
                 pointsR.Add(new Point(XL,Y02-p2));
@@ -359,9 +359,9 @@ namespace Scattering {
                 // 2·A0 = 50.
                 float yy1 = 50;
                 k1 = (float)Math.Sqrt(this.V - this.E);
-                float dd = th * th + k1 * k1;
-                p1 = (th * th - k1 * k1) / dd;
-                p2 = -2 * th * k1 / dd;
+                float dd = k * k + k1 * k1;
+                p1 = (k * k - k1 * k1) / dd;
+                p2 = -2 * k * k1 / dd;
                 p3 = 2 * p1 * A0;
                 p4 = 2 * p2 * A0;
                 float cs, sn;
@@ -375,7 +375,7 @@ namespace Scattering {
                 float dr = 2 * k1 / SCL;
                 // 4k²/dd is |t|² when E < V. Through the exponential, it is the density right at
                 // the step.
-                p5 = 4 * th * th / dd * A0;
+                p5 = 4 * k * k / dd * A0;
                 pointsR = new PointCollection();
                 pointsR.Add(new Point(XL, Y02-yy1));
                 pointsR.Add(new Point(X0, Y02-yy1));
